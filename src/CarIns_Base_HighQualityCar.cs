@@ -239,7 +239,7 @@ namespace CarIns.Data.bo
 			set { _CarModelName = value; }
 		}
 		/// <summary>
-		/// Origin is an int here, while CarIns_Data_CarInfo keeps it as the bool isLocal; mapping
+		/// Domestic is an int here, while CarIns_Data_CarInfo keeps it as the bool isLocal; mapping
 		/// between the two is left to callers.
 		/// </summary>
 		private int _Domestic;

@@ -10,7 +10,7 @@ namespace CarIns.Data.bo
 	public class CarIns_Data_Discount
 	{
 		/// <summary>
-		/// Available is an int here, unlike the bool Available on the other records. AvailableBak
+		/// Available is an int here, unlike the bool Available on most other records. AvailableBak
 		/// holds a bool separately, so code copying between records must convert explicitly.
 		/// </summary>
 		private int _Available;

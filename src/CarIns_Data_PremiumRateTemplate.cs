@@ -256,7 +256,7 @@ namespace CarIns.Data.bo
 			get{return _CreateTime;}
 		}				
 		/// <summary>
-		/// Available is an int here, not a bool as in the discount and detail-model records.
+		/// Available is an int here, not a bool as in the discount-backup and detail-model records.
 		/// Copying a value between them needs an explicit conversion.
 		/// </summary>
 		private int _Available;  
