@@ -1,7 +1,6 @@
 namespace CarIns.Data.bo
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Two-string ID/Value lookup entry; both default to null.

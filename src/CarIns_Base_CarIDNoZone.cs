@@ -1,7 +1,6 @@
 namespace CarIns.Data.bo
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Record mapping a CarIDNo to a ZoneNo, with CarIDName as its text label; duplicate CarIDNo

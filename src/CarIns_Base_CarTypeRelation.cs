@@ -1,7 +1,6 @@
 namespace CarIns.Data.bo
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Relates a CarTypeID to a UseNatureGeneraID, the same key used by CarIns_Base_UseNature, with

@@ -1,7 +1,6 @@
 namespace CarIns.Data.bo
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Lookup entry grouped by UseNatureGeneraID; null unless assigned.

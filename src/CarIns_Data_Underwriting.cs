@@ -1,7 +1,6 @@
 namespace CarIns.Data.bo
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Plain serializable record with no validation: the setters accept any value, so a Min field

@@ -1,7 +1,6 @@
 namespace CarIns.Data.bo
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Log entry; LogTime defaults to DateTime.MinValue unless the writer sets it, so unset entries
